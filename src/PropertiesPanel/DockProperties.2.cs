@@ -13,7 +13,6 @@ using System.Windows.Forms;
 using Label = System.Windows.Forms.Label;
 using CircleDock;
 using AMS.Profile;
-using Orbit.Interop.Win32;
 using Microsoft.VisualBasic.CompilerServices;
 namespace PropertiesPanel
 {

@@ -19,14 +19,9 @@ using System.Xml.Xsl;
 
 using ICSharpCode.SharpZipLib.Zip;
 using Microsoft.Win32;
-using XmlFunctions;
 using AMS.Profile;
 using Monitor = Microsoft.Win32.SystemEvents;
 
-using GAPI;
-using DockFunctions;
-using SharedFunctionality;
-using Orbit.Interop.Win32;
 
 namespace PropertiesPanel
 {

@@ -11,9 +11,6 @@ namespace PropertiesPanel {
     using System.Web;
     using AMS.Profile;
     using System.Web.Services.Description;
-    using BezelLib;
-    using GlobalMouseAndKeyboardController;
-    using JDP;
     public partial class DockProperties : Form {
         /// <summary>
         /// Resources stored for this form type supply the button icon list and the default preview
