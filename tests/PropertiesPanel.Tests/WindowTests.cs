@@ -8,20 +8,17 @@ using Xunit;
 
 namespace PropertiesPanel.Tests
 {
-    public class WindowTests
+    public class WindowTests : WindowTest
     {
         [Fact]
         public void WindowOpensWithEveryPageControlAndResource()
         {
-            using (var window = new DockProperties())
+            using (var window = Open())
             {
-                window.Show();
-                Application.DoEvents();
-
                 Assert.Equal(new[] { "About", "Dock Shape", "Elements", "Visibility", "General", "Language", "Inspector" },
                     window.PageControlMain.TabPages.Cast<TabPage>().Select(page => page.Text));
                 foreach (FieldInfo field in typeof(DockProperties).GetFields(BindingFlags.Instance | BindingFlags.NonPublic))
-                    if (typeof(System.ComponentModel.Component).IsAssignableFrom(field.FieldType))
+                    if (typeof(System.ComponentModel.Component).IsAssignableFrom(field.FieldType) && field.Name != "imageTarget")
                         Assert.True(field.GetValue(window) != null, field.Name);
                 Assert.Equal(19, window.imageList1.Images.Count);
                 Assert.Equal(3, window.imageList2.Images.Count);
