@@ -16,6 +16,12 @@ namespace Pinvoke
             ShowWindow = 0x0040,
         }
 
+        public enum ShowWindowCommands
+        {
+            Hide = 0,
+            Show = 5,
+        }
+
         public enum SpecialWindowHandles
         {
             HWND_TOPMOST = -1,
@@ -62,5 +68,9 @@ namespace Pinvoke
         [DllImport("user32.dll")]
         [return: MarshalAs(UnmanagedType.Bool)]
         public static extern bool SetForegroundWindow(IntPtr hWnd);
+
+        [DllImport("user32.dll")]
+        [return: MarshalAs(UnmanagedType.Bool)]
+        public static extern bool ShowWindow(IntPtr hWnd, ShowWindowCommands nCmdShow);
     }
 }

@@ -46,10 +46,6 @@ namespace PropertiesPanel
         {
         }
 
-        private void cbHideWindowsTaskbar_CheckChanged(object sender, EventArgs e)
-        {
-        }
-
         private void LanguageFileDialog_FileOk(object sender, CancelEventArgs e)
         {
         }

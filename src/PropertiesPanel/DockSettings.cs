@@ -88,6 +88,7 @@ namespace PropertiesPanel
             new[] { "cbRestoreLastLevel", "Other", "SaveCurrentLevel" },
             new[] { "DeleteBrokenLinksCB", "Other", "DeleteBrokenLinks" },
             new[] { "ClickSensitivityValue", "Other", "ClickSensitivity" },
+            new[] { "cbHideWindowsTaskbar", "Taskbar", "Hide" },
             new[] { "PageControlDockShape", "DockShape", "Shape" },
             new[] { "SeparationBetweenCirclesValue", "DockShape", "SeparationBetweenCircles" },
             new[] { "NumIconsPerCircleValue", "DockShape", "IconsPerCircle" },
