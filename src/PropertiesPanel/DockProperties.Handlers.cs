@@ -10,15 +10,7 @@ namespace PropertiesPanel
         {
         }
 
-        private void btnBrowseForFolder_Click(object sender, EventArgs e)
-        {
-        }
-
         private void btnCollapseTree_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnCreatePortableApp_Click(object sender, EventArgs e)
         {
         }
 
@@ -39,10 +31,6 @@ namespace PropertiesPanel
         }
 
         private void btPrint_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void CBEnableKioskMode_CheckedChanged(object sender, EventArgs e)
         {
         }
 

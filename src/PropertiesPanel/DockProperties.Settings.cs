@@ -96,6 +96,7 @@ namespace PropertiesPanel
             loading = false;
             ShowHotkeyValidity();
             ShowEnabling();
+            ShowKioskMode();
         }
 
         private void ShowValue(Control control, string text)

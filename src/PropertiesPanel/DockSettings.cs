@@ -15,6 +15,9 @@ namespace PropertiesPanel
         internal const string ProgramName = "CircleDock";
         internal const string OtherSection = "Other";
         internal const string PortabilityModeEntry = "PortabilityMode";
+        internal const string KioskSection = "Kiosk";
+        internal const string KioskEnabledEntry = "Enabled";
+        internal const string KioskPasswordEntry = "Password";
 
         /// <summary>Each setting control's name, with the section and entry that hold its value.</summary>
         internal static readonly string[][] Entries =
