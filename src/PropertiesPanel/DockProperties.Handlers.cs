@@ -34,18 +34,6 @@ namespace PropertiesPanel
         {
         }
 
-        private void LanguageFileDialog_FileOk(object sender, CancelEventArgs e)
-        {
-        }
-
-        private void LanguageFileLocationBrowse_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void LanguageProgramRestartRequired_Click(object sender, EventArgs e)
-        {
-        }
-
         private void ProblemReportCheck(object sender, EventArgs e)
         {
         }

@@ -97,6 +97,8 @@ namespace PropertiesPanel
             ShowHotkeyValidity();
             ShowEnabling();
             ShowKioskMode();
+            string language = ini.GetValue(DockSettings.LanguageSection, DockSettings.LanguageFileEntry, (string)null);
+            if (language != null) ShowLanguage(language);
         }
 
         private void ShowValue(Control control, string text)

@@ -15,6 +15,8 @@ namespace PropertiesPanel
         internal const string ProgramName = "CircleDock";
         internal const string OtherSection = "Other";
         internal const string PortabilityModeEntry = "PortabilityMode";
+        internal const string LanguageSection = "Language";
+        internal const string LanguageFileEntry = "File";
         internal const string KioskSection = "Kiosk";
         internal const string KioskEnabledEntry = "Enabled";
         internal const string KioskPasswordEntry = "Password";
