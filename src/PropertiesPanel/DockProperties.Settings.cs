@@ -20,7 +20,7 @@ namespace PropertiesPanel
         private const string RunKey = @"Software\Microsoft\Windows\CurrentVersion\Run";
 
         /// <summary>Shows a dialog and returns how the user closed it.</summary>
-        internal Func<CommonDialog, DialogResult> showDialog;
+        internal Func<Component, DialogResult> showDialog;
         /// <summary>Tells the user something: the text and its icon.</summary>
         internal Action<string, MessageBoxIcon> tellUser;
 
@@ -32,7 +32,7 @@ namespace PropertiesPanel
         public DockProperties()
         {
             InitializeComponent();
-            showDialog = dialog => dialog.ShowDialog(this);
+            showDialog = dialog => dialog is Form ? ((Form)dialog).ShowDialog(this) : ((CommonDialog)dialog).ShowDialog(this);
             tellUser = (text, icon) => MessageBox.Show(this, text, Text, MessageBoxButtons.OK, icon);
             AboutVersionLabel.Text = "Version " + typeof(DockProperties).Assembly.GetName().Version;
             sliders = new Dictionary<NumericUpDown, MACTrackBar>

@@ -15,6 +15,8 @@ namespace PropertiesPanel
         internal const string ProgramName = "CircleDock";
         internal const string OtherSection = "Other";
         internal const string PortabilityModeEntry = "PortabilityMode";
+        /// <summary>The dock keeps each dock item in a section of its own, named with this prefix.</summary>
+        internal const string DockItemPrefix = "DockItem";
         internal const string LanguageSection = "Language";
         internal const string LanguageFileEntry = "File";
         internal const string KioskSection = "Kiosk";

@@ -47,10 +47,10 @@ namespace PropertiesPanel.Tests
         }
 
         /// <summary>Answers the window's next dialogs as a user would: <paramref name="answer"/> fills them in and says how they close.</summary>
-        protected static void Answer(DockProperties window, Func<CommonDialog, DialogResult> answer) { window.showDialog = answer; }
+        protected static void Answer(DockProperties window, Func<System.ComponentModel.Component, DialogResult> answer) { window.showDialog = answer; }
 
         /// <summary>An open-file dialog closed with OK on <paramref name="path"/>, raising its FileOk as the real one does.</summary>
-        protected static DialogResult ChooseFile(CommonDialog dialog, string path)
+        protected static DialogResult ChooseFile(System.ComponentModel.Component dialog, string path)
         {
             ((FileDialog)dialog).FileName = path;
             Raise(dialog, "OnFileOk", new CancelEventArgs());
