@@ -17,6 +17,14 @@ namespace PropertiesPanel
         internal const string PortabilityModeEntry = "PortabilityMode";
         /// <summary>The dock keeps each dock item in a section of its own, named with this prefix.</summary>
         internal const string DockItemPrefix = "DockItem";
+        /// <summary>Where problem reports go: the SMTP server, its port and the support address, by default on this machine.</summary>
+        internal const string SupportSection = "Support";
+        internal const string SupportServerEntry = "SmtpServer";
+        internal const string SupportPortEntry = "SmtpPort";
+        internal const string SupportAddressEntry = "Address";
+        internal const string DefaultSupportServer = "localhost";
+        internal const int DefaultSupportPort = 25;
+        internal const string DefaultSupportAddress = "support@localhost";
         internal const string LanguageSection = "Language";
         internal const string LanguageFileEntry = "File";
         internal const string KioskSection = "Kiosk";
