@@ -103,11 +103,7 @@ namespace PropertiesPanel
 
         private void ShowValue(Control control, string text)
         {
-            if (control is NumericUpDown)
-            {
-                NumericUpDown box = (NumericUpDown)control;
-                box.Value = Math.Max(box.Minimum, Math.Min(box.Maximum, decimal.Parse(text, System.Globalization.CultureInfo.InvariantCulture)));
-            }
+            if (control is NumericUpDown) SetNearest((NumericUpDown)control, decimal.Parse(text, System.Globalization.CultureInfo.InvariantCulture));
             else if (control is CheckBox) ((CheckBox)control).Checked = bool.Parse(text);
             else if (control is RadioButton) ((RadioButton)control).Checked = bool.Parse(text);
             else if (control is ComboBox) ((ComboBox)control).SelectedIndex = ((ComboBox)control).FindStringExact(text);
@@ -145,8 +141,12 @@ namespace PropertiesPanel
         /// <summary>The number box takes the slider's value, or the nearest one it allows.</summary>
         private void SliderMoved(MACTrackBar slider)
         {
-            NumericUpDown box = sliders.First(pair => pair.Value == slider).Key;
-            box.Value = Math.Max(box.Minimum, Math.Min(box.Maximum, slider.Value));
+            SetNearest(sliders.First(pair => pair.Value == slider).Key, slider.Value);
+        }
+
+        private static void SetNearest(NumericUpDown box, decimal value)
+        {
+            box.Value = Math.Max(box.Minimum, Math.Min(box.Maximum, value));
         }
 
         private void NumberChanged(NumericUpDown box)
