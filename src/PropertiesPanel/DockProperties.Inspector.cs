@@ -10,6 +10,7 @@ namespace PropertiesPanel
     using System.Drawing;
     using System.Drawing.Printing;
     using System.IO;
+    using System.Text.RegularExpressions;
     using System.Windows.Forms;
     using AMS.Profile;
 
@@ -22,7 +23,7 @@ namespace PropertiesPanel
 
         /// <summary>
         /// The properties tree holds a node for each section with its entries; the dock items tree a
-        /// node for each dock item (named by its Name entry) with its properties.
+        /// node for each dock item (a section named by the prefix and its number, shown by its Name entry) with its properties.
         /// </summary>
         private void ShowTree(TreeView tree)
         {
@@ -32,7 +33,7 @@ namespace PropertiesPanel
             tree.Nodes.Clear();
             foreach (string section in ini.GetSectionNames())
             {
-                if (section.StartsWith(DockSettings.DockItemPrefix, StringComparison.OrdinalIgnoreCase) != items) continue;
+                if (Regex.IsMatch(section, "^" + DockSettings.DockItemPrefix + "[0-9]+$", RegexOptions.IgnoreCase) != items) continue;
                 TreeNode node = tree.Nodes.Add(items ? ini.GetValue(section, "Name", section) : section);
                 foreach (string entry in ini.GetEntryNames(section))
                     node.Nodes.Add(entry + " = " + ini.GetValue(section, entry, ""));

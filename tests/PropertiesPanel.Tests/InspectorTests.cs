@@ -12,7 +12,7 @@ namespace PropertiesPanel.Tests
     /// <summary>The Inspector's trees. Printing goes to the default printer: CUPS's PDF printer, writing each job to ~/PDF.</summary>
     public class InspectorTests : WindowTest
     {
-        private const string Settings = "[Labels]\nShow=True\nFont=Sans, 9pt\n\n[DockItem1]\nName=Editor\nTarget=/usr/bin/editor\n\n[DockItem2]\nName=Files\nTarget=/home\n";
+        private const string Settings = "[Labels]\nShow=True\nFont=Sans, 9pt\n\n[DockItems]\nHighlight=True\n\n[DockItem1]\nName=Editor\nTarget=/usr/bin/editor\n\n[DockItem2]\nName=Files\nTarget=/home\n";
 
         private DockProperties OpenWithSettings()
         {
@@ -32,7 +32,7 @@ namespace PropertiesPanel.Tests
             using (var window = OpenWithSettings())
             {
                 Click(window.btnRefresh);
-                Assert.Equal(new[] { "Labels", "  Show = True", "  Font = Sans, 9pt" }, Lines(window.PropertiesTreeview));
+                Assert.Equal(new[] { "Labels", "  Show = True", "  Font = Sans, 9pt", "DockItems", "  Highlight = True" }, Lines(window.PropertiesTreeview));
                 Assert.Empty(window.DockItemsTreeview.Nodes);
                 Click(window.btnRefresh2);
                 Assert.Equal(new[] { "Editor", "  Name = Editor", "  Target = /usr/bin/editor", "Files", "  Name = Files", "  Target = /home" }, Lines(window.DockItemsTreeview));
