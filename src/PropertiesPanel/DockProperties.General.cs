@@ -29,14 +29,15 @@ namespace PropertiesPanel
 
         /// <summary>
         /// Turns kiosk mode on with the password typed twice; while it is on, the same button turns
-        /// it off again when the password typed matches.
+        /// it off again when the password typed matches, spaces at its ends aside (the settings file
+        /// does not keep them).
         /// </summary>
         private void CBEnableKioskMode_CheckedChanged(object sender, EventArgs e)
         {
             Ini ini = DockSettings.Open();
             if (KioskModeOn)
             {
-                if (Password1.Text != ini.GetValue(DockSettings.KioskSection, DockSettings.KioskPasswordEntry, "")) tellUser("The password is not the kiosk mode password.", MessageBoxIcon.Warning);
+                if (Password1.Text.Trim() != ini.GetValue(DockSettings.KioskSection, DockSettings.KioskPasswordEntry, "")) tellUser("The password is not the kiosk mode password.", MessageBoxIcon.Warning);
                 else ini.SetValue(DockSettings.KioskSection, DockSettings.KioskEnabledEntry, false);
             }
             else if (Password1.Text.Length == 0) tellUser("Type a password to enable kiosk mode.", MessageBoxIcon.Warning);

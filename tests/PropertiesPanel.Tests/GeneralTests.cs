@@ -27,7 +27,7 @@ namespace PropertiesPanel.Tests
         {
             using (var window = OpenTelling())
             {
-                window.Password1.Text = window.Password2.Text = "secret";
+                window.Password1.Text = window.Password2.Text = "secret ";
                 Click(window.btnEnableKioskMode);
                 Assert.Equal("True", Kiosk("Enabled"));
                 Assert.Equal("secret", Kiosk("Password"));
@@ -37,7 +37,7 @@ namespace PropertiesPanel.Tests
                 window.Password1.Text = "wrong";
                 Click(window.btnEnableKioskMode);
                 Assert.Equal("True", Kiosk("Enabled"));
-                window.Password1.Text = "secret";
+                window.Password1.Text = "secret ";
                 Click(window.btnEnableKioskMode);
                 Assert.Equal("False", Kiosk("Enabled"));
                 Assert.Equal("Enable Kiosk Mode", window.btnEnableKioskMode.Text);
