@@ -14,11 +14,11 @@ namespace CircleDock
             base.Show();
 
 
-            IntPtr startMenu = (IntPtr)Pinvoke.Win32.FindWindow("DV2ControlHost", null);
-            IntPtr taskBar = (IntPtr)Pinvoke.Win32.FindWindow("Shell_TrayWnd", null);
+            IntPtr startMenu = Pinvoke.Win32.FindWindow("DV2ControlHost", null);
+            IntPtr taskBar = Pinvoke.Win32.FindWindow("Shell_TrayWnd", null);
             IntPtr startButton = Pinvoke.Win32.FindWindowEx(taskBar, IntPtr.Zero, "Button", "Start");
 
-            Pinvoke.Win32.WINDOWINFO windowinfo = new Pinvoke.Win32.WINDOWINFO() { };
+            Pinvoke.Win32.WINDOWINFO windowinfo = new Pinvoke.Win32.WINDOWINFO();
             Pinvoke.Win32.GetWindowInfo(startMenu, ref windowinfo);
 
             // This puts the menu's bottom edge at this window's top. For example, with the window

@@ -2,18 +2,7 @@
  * Sets up the settings form's controls: ranges and starting values for sliders and number boxes,
  * nesting in group boxes and tab pages, and change events wired to the form's handlers.
  */
-using System.ComponentModel;
-using System.Drawing;
-using System.Drawing.Drawing2D;
-using System.IO;
-using System.Runtime.InteropServices;
-using System.Runtime.CompilerServices;
-using System;
 using System.Windows.Forms;
-using Label = System.Windows.Forms.Label;
-using CircleDock;
-using AMS.Profile;
-using Microsoft.VisualBasic.CompilerServices;
 namespace PropertiesPanel
 {
 	public partial class DockProperties : Form

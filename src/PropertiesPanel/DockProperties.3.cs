@@ -3,31 +3,13 @@
  * tooltips, then closes every page's suspended layout and initialization so all controls lay out
  * once.
  */
-using System;
-using System.Collections.Generic;
-using System.IO;
-using System.Text;
 using System.Windows.Forms;
-using System.Web.Services;
-using System.Web.Services.Protocols;
-using System.Xml.Serialization;
-using System.Drawing;
-using System.Drawing.Imaging;
-using System.Runtime.InteropServices;
-using System.Threading;
-using System.Xml.Xsl;
-
-using ICSharpCode.SharpZipLib.Zip;
-using Microsoft.Win32;
-using AMS.Profile;
-using Monitor = Microsoft.Win32.SystemEvents;
-
 
 namespace PropertiesPanel
 {
     public partial class DockProperties : Form
     {
-        #region Methods
+        #region Designer generated code
 
         /// <summary>
         /// Both tree panes send their Refresh, Preview, Print, Expand, Collapse and Backup clicks

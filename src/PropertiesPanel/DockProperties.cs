@@ -3,14 +3,7 @@
  * handlers.
  */
 namespace PropertiesPanel {
-    using System;
-    using System.Drawing;
-    using System.ComponentModel;
     using System.Windows.Forms;
-    using System.IO;
-    using System.Web;
-    using AMS.Profile;
-    using System.Web.Services.Description;
     public partial class DockProperties : Form {
         /// <summary>
         /// Resources stored for this form type supply the button icon list and the default preview
