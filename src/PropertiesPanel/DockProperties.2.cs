@@ -612,7 +612,7 @@ namespace PropertiesPanel
 			PageControlGeneral.Size = new System.Drawing.Size(660, 300);
 			PageControlGeneral.TabIndex = 0;
 			PageControlGeneral.Text = "faTabStrip1";
-			PageControlGeneral.SelectedIndexChanged += new System.EventHandler(this.PageControlGeneral_TabIndexChanged);
+			PageControlGeneral.SelectedIndexChanged += new System.EventHandler(this.PageControlGeneral_SelectedIndexChanged);
 			this.LocationLabel.Controls.Add(this.ItemLocationLabel);
 			this.LocationLabel.Controls.Add(this.DockLocationLabel);
 			this.LocationLabel.Location = new System.Drawing.Point(4, 22);

@@ -579,7 +579,7 @@ namespace PropertiesPanel
             this.ReportsPageControl.Size = new System.Drawing.Size(660, 300);
             this.ReportsPageControl.TabIndex = 0;
             this.ReportsPageControl.Text = "faTabStrip1";
-            this.ReportsPageControl.SelectedIndexChanged += new System.EventHandler(this.ReportsPageControl_TabIndexChanged);
+            this.ReportsPageControl.SelectedIndexChanged += new System.EventHandler(this.ReportsPageControl_SelectedIndexChanged);
             // 
             // Properties Pane
             // 

@@ -46,7 +46,7 @@ namespace PropertiesPanel
         private void btnCollapseTree_Click(object sender, EventArgs e) { TreeOf(sender).CollapseAll(); }
 
         /// <summary>Showing a pane refreshes its tree.</summary>
-        private void ReportsPageControl_TabIndexChanged(object sender, EventArgs e)
+        private void ReportsPageControl_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (ReportsPageControl.SelectedTab == PropertiesReportPane) ShowTree(PropertiesTreeview);
             else if (ReportsPageControl.SelectedTab == DockItemPropertiesPane) ShowTree(DockItemsTreeview);

@@ -364,7 +364,7 @@ namespace PropertiesPanel
         private void DockProperties_MouseEnter(object sender, EventArgs e) { Activate(); }
         private void DockProperties_MouseHover(object sender, EventArgs e) { Activate(); }
 
-        private void PageControlGeneral_TabIndexChanged(object sender, EventArgs e) { ShowEnabling(); }
+        private void PageControlGeneral_SelectedIndexChanged(object sender, EventArgs e) { ShowEnabling(); }
 
         /// <summary>The help button shows the About page with the program's name and version.</summary>
         private void DockProperties_HelpButtonClicked(object sender, CancelEventArgs e)
