@@ -366,7 +366,7 @@ namespace PropertiesPanel
             this.cbHideWindowsTaskbar.TabIndex = 0;
             this.cbHideWindowsTaskbar.Text = "Hide Windows Taskbar";
             this.cbHideWindowsTaskbar.UseVisualStyleBackColor = true;
-            this.cbHideWindowsTaskbar.CheckedChanged += new System.EventHandler(this.cbHideWindowsTaskbar_CheckChanged);
+            this.cbHideWindowsTaskbar.CheckedChanged += new System.EventHandler(this.cbHideWindowsTaskbar_CheckedChanged);
             // 
             // groupBox3
             // 
@@ -390,7 +390,7 @@ namespace PropertiesPanel
             this.btnEnableKioskMode.TabIndex = 5;
             this.btnEnableKioskMode.Text = "Enable Kiosk Mode";
             this.btnEnableKioskMode.UseVisualStyleBackColor = true;
-            this.btnEnableKioskMode.Click += new System.EventHandler(this.CBEnableKioskMode_CheckedChanged);
+            this.btnEnableKioskMode.Click += new System.EventHandler(this.btnEnableKioskMode_Click);
             // 
             // label8
             // 

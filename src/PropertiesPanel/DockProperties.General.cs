@@ -14,7 +14,7 @@ namespace PropertiesPanel
         private const string PortableZipName = "PortableCircleDock.zip";
 
         /// <summary>Hides the Windows taskbar while checked, and shows it again when cleared.</summary>
-        private void cbHideWindowsTaskbar_CheckChanged(object sender, EventArgs e)
+        private void cbHideWindowsTaskbar_CheckedChanged(object sender, EventArgs e)
         {
             if (loading) return;
             IntPtr taskBar = Pinvoke.Win32.FindWindow("Shell_TrayWnd", null);
@@ -32,7 +32,7 @@ namespace PropertiesPanel
         /// it off again when the password typed matches, spaces at its ends aside (the settings file
         /// does not keep them).
         /// </summary>
-        private void CBEnableKioskMode_CheckedChanged(object sender, EventArgs e)
+        private void btnEnableKioskMode_Click(object sender, EventArgs e)
         {
             Ini ini = DockSettings.Open();
             if (KioskModeOn)
