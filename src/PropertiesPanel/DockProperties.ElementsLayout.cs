@@ -1,5 +1,6 @@
 /*
- * Lays out the Elements tab, pairing each slider with a number box and hooking both to change
+ * InitializeComponentPart2: lays out the Dock Shape page's centre button group and the Elements
+ * tab up to the Labels page, pairing each slider with a number box and hooking both to change
  * handlers.
  */
 namespace PropertiesPanel {

@@ -1,6 +1,8 @@
 /*
- * Sets up the settings form's controls: ranges and starting values for sliders and number boxes,
- * nesting in group boxes and tab pages, and change events wired to the form's handlers.
+ * InitializeComponentPart3: lays out the rest of the Labels page, the Animation and Default Folder
+ * pages, the Visibility tab, and the General tab's Location and Rotation pages: ranges and
+ * starting values for sliders and number boxes, nesting in group boxes and tab pages, and change
+ * events wired to the form's handlers.
  */
 using System.Windows.Forms;
 namespace PropertiesPanel

@@ -1,7 +1,8 @@
 /*
- * Sets the layout, nesting and event wiring of the settings window's remaining pages, dialogs and
- * tooltips, then closes every page's suspended layout and initialization so all controls lay out
- * once.
+ * InitializeComponentPart4: sets the layout, nesting and event wiring of the settings window's
+ * remaining pages (the General tab's Other, Portable App and Kiosk pages, the Language tab and the
+ * Inspector tab), dialogs and tooltips, then closes every page's suspended layout and
+ * initialization so all controls lay out once.
  */
 using System.Windows.Forms;
 
