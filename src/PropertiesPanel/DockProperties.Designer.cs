@@ -810,8 +810,8 @@ namespace PropertiesPanel
             // 
             this.NumIconsPerCircleTB.BackColor = System.Drawing.Color.Transparent;
             this.NumIconsPerCircleTB.BorderColor = System.Drawing.SystemColors.ActiveBorder;
-            this.NumIconsPerCircleTB.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.NumIconsPerCircleTB.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(123)))), ((int)(((byte)(125)))), ((int)(((byte)(123)))));
+            this.NumIconsPerCircleTB.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+            this.NumIconsPerCircleTB.ForeColor = System.Drawing.Color.FromArgb(123, 125, 123);
             this.NumIconsPerCircleTB.IndentHeight = 6;
             this.NumIconsPerCircleTB.Location = new System.Drawing.Point(6, 19);
             this.NumIconsPerCircleTB.Maximum = 50;
@@ -820,12 +820,12 @@ namespace PropertiesPanel
             this.NumIconsPerCircleTB.Size = new System.Drawing.Size(308, 33);
             this.NumIconsPerCircleTB.TabIndex = 0;
             this.NumIconsPerCircleTB.TextTickStyle = System.Windows.Forms.TickStyle.None;
-            this.NumIconsPerCircleTB.TickColor = System.Drawing.Color.FromArgb(((int)(((byte)(148)))), ((int)(((byte)(146)))), ((int)(((byte)(148)))));
+            this.NumIconsPerCircleTB.TickColor = System.Drawing.Color.FromArgb(148, 146, 148);
             this.NumIconsPerCircleTB.TickFrequency = 1;
             this.NumIconsPerCircleTB.TickHeight = 4;
-            this.NumIconsPerCircleTB.TrackerColor = System.Drawing.Color.FromArgb(((int)(((byte)(24)))), ((int)(((byte)(130)))), ((int)(((byte)(198)))));
+            this.NumIconsPerCircleTB.TrackerColor = System.Drawing.Color.FromArgb(24, 130, 198);
             this.NumIconsPerCircleTB.TrackerSize = new System.Drawing.Size(16, 16);
-            this.NumIconsPerCircleTB.TrackLineColor = System.Drawing.Color.FromArgb(((int)(((byte)(90)))), ((int)(((byte)(93)))), ((int)(((byte)(90)))));
+            this.NumIconsPerCircleTB.TrackLineColor = System.Drawing.Color.FromArgb(90, 93, 90);
             this.NumIconsPerCircleTB.TrackLineHeight = 3;
             this.NumIconsPerCircleTB.Value = 1;
             this.NumIconsPerCircleTB.Scroll += new System.EventHandler(this.NumIconsPerCircleTB_Scroll);
@@ -864,8 +864,8 @@ namespace PropertiesPanel
             // 
             this.SeparationBetweenCirclesTB.BackColor = System.Drawing.Color.Transparent;
             this.SeparationBetweenCirclesTB.BorderColor = System.Drawing.SystemColors.ActiveBorder;
-            this.SeparationBetweenCirclesTB.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.SeparationBetweenCirclesTB.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(123)))), ((int)(((byte)(125)))), ((int)(((byte)(123)))));
+            this.SeparationBetweenCirclesTB.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+            this.SeparationBetweenCirclesTB.ForeColor = System.Drawing.Color.FromArgb(123, 125, 123);
             this.SeparationBetweenCirclesTB.IndentHeight = 6;
             this.SeparationBetweenCirclesTB.Location = new System.Drawing.Point(6, 19);
             this.SeparationBetweenCirclesTB.Maximum = 200;
@@ -874,12 +874,12 @@ namespace PropertiesPanel
             this.SeparationBetweenCirclesTB.Size = new System.Drawing.Size(308, 33);
             this.SeparationBetweenCirclesTB.TabIndex = 0;
             this.SeparationBetweenCirclesTB.TextTickStyle = System.Windows.Forms.TickStyle.None;
-            this.SeparationBetweenCirclesTB.TickColor = System.Drawing.Color.FromArgb(((int)(((byte)(148)))), ((int)(((byte)(146)))), ((int)(((byte)(148)))));
+            this.SeparationBetweenCirclesTB.TickColor = System.Drawing.Color.FromArgb(148, 146, 148);
             this.SeparationBetweenCirclesTB.TickFrequency = 10;
             this.SeparationBetweenCirclesTB.TickHeight = 4;
-            this.SeparationBetweenCirclesTB.TrackerColor = System.Drawing.Color.FromArgb(((int)(((byte)(24)))), ((int)(((byte)(130)))), ((int)(((byte)(198)))));
+            this.SeparationBetweenCirclesTB.TrackerColor = System.Drawing.Color.FromArgb(24, 130, 198);
             this.SeparationBetweenCirclesTB.TrackerSize = new System.Drawing.Size(16, 16);
-            this.SeparationBetweenCirclesTB.TrackLineColor = System.Drawing.Color.FromArgb(((int)(((byte)(90)))), ((int)(((byte)(93)))), ((int)(((byte)(90)))));
+            this.SeparationBetweenCirclesTB.TrackLineColor = System.Drawing.Color.FromArgb(90, 93, 90);
             this.SeparationBetweenCirclesTB.TrackLineHeight = 3;
             this.SeparationBetweenCirclesTB.Value = 0;
             this.SeparationBetweenCirclesTB.Scroll += new System.EventHandler(this.SeparationBetweenCirclesTB_Scroll);
@@ -946,8 +946,8 @@ namespace PropertiesPanel
             // 
             this.MinimumRadiusTB.BackColor = System.Drawing.Color.Transparent;
             this.MinimumRadiusTB.BorderColor = System.Drawing.SystemColors.ActiveBorder;
-            this.MinimumRadiusTB.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.MinimumRadiusTB.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(123)))), ((int)(((byte)(125)))), ((int)(((byte)(123)))));
+            this.MinimumRadiusTB.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+            this.MinimumRadiusTB.ForeColor = System.Drawing.Color.FromArgb(123, 125, 123);
             this.MinimumRadiusTB.IndentHeight = 6;
             this.MinimumRadiusTB.Location = new System.Drawing.Point(6, 19);
             this.MinimumRadiusTB.Maximum = 1000;
@@ -956,12 +956,12 @@ namespace PropertiesPanel
             this.MinimumRadiusTB.Size = new System.Drawing.Size(612, 33);
             this.MinimumRadiusTB.TabIndex = 0;
             this.MinimumRadiusTB.TextTickStyle = System.Windows.Forms.TickStyle.None;
-            this.MinimumRadiusTB.TickColor = System.Drawing.Color.FromArgb(((int)(((byte)(148)))), ((int)(((byte)(146)))), ((int)(((byte)(148)))));
+            this.MinimumRadiusTB.TickColor = System.Drawing.Color.FromArgb(148, 146, 148);
             this.MinimumRadiusTB.TickFrequency = 50;
             this.MinimumRadiusTB.TickHeight = 4;
-            this.MinimumRadiusTB.TrackerColor = System.Drawing.Color.FromArgb(((int)(((byte)(24)))), ((int)(((byte)(130)))), ((int)(((byte)(198)))));
+            this.MinimumRadiusTB.TrackerColor = System.Drawing.Color.FromArgb(24, 130, 198);
             this.MinimumRadiusTB.TrackerSize = new System.Drawing.Size(16, 16);
-            this.MinimumRadiusTB.TrackLineColor = System.Drawing.Color.FromArgb(((int)(((byte)(90)))), ((int)(((byte)(93)))), ((int)(((byte)(90)))));
+            this.MinimumRadiusTB.TrackLineColor = System.Drawing.Color.FromArgb(90, 93, 90);
             this.MinimumRadiusTB.TrackLineHeight = 3;
             this.MinimumRadiusTB.Value = 10;
             this.MinimumRadiusTB.Scroll += new System.EventHandler(this.MinimumRadiusTB_Scroll);
@@ -1015,8 +1015,8 @@ namespace PropertiesPanel
             // 
             this.OvalHeightTB.BackColor = System.Drawing.Color.Transparent;
             this.OvalHeightTB.BorderColor = System.Drawing.SystemColors.ActiveBorder;
-            this.OvalHeightTB.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.OvalHeightTB.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(123)))), ((int)(((byte)(125)))), ((int)(((byte)(123)))));
+            this.OvalHeightTB.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+            this.OvalHeightTB.ForeColor = System.Drawing.Color.FromArgb(123, 125, 123);
             this.OvalHeightTB.IndentHeight = 6;
             this.OvalHeightTB.Location = new System.Drawing.Point(6, 19);
             this.OvalHeightTB.Maximum = 2000;
@@ -1025,12 +1025,12 @@ namespace PropertiesPanel
             this.OvalHeightTB.Size = new System.Drawing.Size(296, 33);
             this.OvalHeightTB.TabIndex = 0;
             this.OvalHeightTB.TextTickStyle = System.Windows.Forms.TickStyle.None;
-            this.OvalHeightTB.TickColor = System.Drawing.Color.FromArgb(((int)(((byte)(148)))), ((int)(((byte)(146)))), ((int)(((byte)(148)))));
+            this.OvalHeightTB.TickColor = System.Drawing.Color.FromArgb(148, 146, 148);
             this.OvalHeightTB.TickFrequency = 100;
             this.OvalHeightTB.TickHeight = 4;
-            this.OvalHeightTB.TrackerColor = System.Drawing.Color.FromArgb(((int)(((byte)(24)))), ((int)(((byte)(130)))), ((int)(((byte)(198)))));
+            this.OvalHeightTB.TrackerColor = System.Drawing.Color.FromArgb(24, 130, 198);
             this.OvalHeightTB.TrackerSize = new System.Drawing.Size(16, 16);
-            this.OvalHeightTB.TrackLineColor = System.Drawing.Color.FromArgb(((int)(((byte)(90)))), ((int)(((byte)(93)))), ((int)(((byte)(90)))));
+            this.OvalHeightTB.TrackLineColor = System.Drawing.Color.FromArgb(90, 93, 90);
             this.OvalHeightTB.TrackLineHeight = 3;
             this.OvalHeightTB.Value = 50;
             this.OvalHeightTB.Scroll += new System.EventHandler(this.OvalHeightTB_Scroll);
@@ -1074,8 +1074,8 @@ namespace PropertiesPanel
             // 
             this.OvalWidthTB.BackColor = System.Drawing.Color.Transparent;
             this.OvalWidthTB.BorderColor = System.Drawing.SystemColors.ActiveBorder;
-            this.OvalWidthTB.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.OvalWidthTB.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(123)))), ((int)(((byte)(125)))), ((int)(((byte)(123)))));
+            this.OvalWidthTB.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+            this.OvalWidthTB.ForeColor = System.Drawing.Color.FromArgb(123, 125, 123);
             this.OvalWidthTB.IndentHeight = 6;
             this.OvalWidthTB.Location = new System.Drawing.Point(6, 19);
             this.OvalWidthTB.Maximum = 2000;
@@ -1084,12 +1084,12 @@ namespace PropertiesPanel
             this.OvalWidthTB.Size = new System.Drawing.Size(296, 33);
             this.OvalWidthTB.TabIndex = 0;
             this.OvalWidthTB.TextTickStyle = System.Windows.Forms.TickStyle.None;
-            this.OvalWidthTB.TickColor = System.Drawing.Color.FromArgb(((int)(((byte)(148)))), ((int)(((byte)(146)))), ((int)(((byte)(148)))));
+            this.OvalWidthTB.TickColor = System.Drawing.Color.FromArgb(148, 146, 148);
             this.OvalWidthTB.TickFrequency = 100;
             this.OvalWidthTB.TickHeight = 4;
-            this.OvalWidthTB.TrackerColor = System.Drawing.Color.FromArgb(((int)(((byte)(24)))), ((int)(((byte)(130)))), ((int)(((byte)(198)))));
+            this.OvalWidthTB.TrackerColor = System.Drawing.Color.FromArgb(24, 130, 198);
             this.OvalWidthTB.TrackerSize = new System.Drawing.Size(16, 16);
-            this.OvalWidthTB.TrackLineColor = System.Drawing.Color.FromArgb(((int)(((byte)(90)))), ((int)(((byte)(93)))), ((int)(((byte)(90)))));
+            this.OvalWidthTB.TrackLineColor = System.Drawing.Color.FromArgb(90, 93, 90);
             this.OvalWidthTB.TrackLineHeight = 3;
             this.OvalWidthTB.Value = 50;
             this.OvalWidthTB.Scroll += new System.EventHandler(this.OvalWidthTB_Scroll);

@@ -144,8 +144,8 @@ namespace PropertiesPanel {
             // 
             this.BackgroundNormalSizeTB.BackColor = System.Drawing.Color.Transparent;
             this.BackgroundNormalSizeTB.BorderColor = System.Drawing.SystemColors.ActiveBorder;
-            this.BackgroundNormalSizeTB.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.BackgroundNormalSizeTB.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(123)))), ((int)(((byte)(125)))), ((int)(((byte)(123)))));
+            this.BackgroundNormalSizeTB.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+            this.BackgroundNormalSizeTB.ForeColor = System.Drawing.Color.FromArgb(123, 125, 123);
             this.BackgroundNormalSizeTB.IndentHeight = 6;
             this.BackgroundNormalSizeTB.Location = new System.Drawing.Point(6, 19);
             this.BackgroundNormalSizeTB.Maximum = 2000;
@@ -154,12 +154,12 @@ namespace PropertiesPanel {
             this.BackgroundNormalSizeTB.Size = new System.Drawing.Size(498, 33);
             this.BackgroundNormalSizeTB.TabIndex = 0;
             this.BackgroundNormalSizeTB.TextTickStyle = System.Windows.Forms.TickStyle.None;
-            this.BackgroundNormalSizeTB.TickColor = System.Drawing.Color.FromArgb(((int)(((byte)(148)))), ((int)(((byte)(146)))), ((int)(((byte)(148)))));
+            this.BackgroundNormalSizeTB.TickColor = System.Drawing.Color.FromArgb(148, 146, 148);
             this.BackgroundNormalSizeTB.TickFrequency = 50;
             this.BackgroundNormalSizeTB.TickHeight = 4;
-            this.BackgroundNormalSizeTB.TrackerColor = System.Drawing.Color.FromArgb(((int)(((byte)(24)))), ((int)(((byte)(130)))), ((int)(((byte)(198)))));
+            this.BackgroundNormalSizeTB.TrackerColor = System.Drawing.Color.FromArgb(24, 130, 198);
             this.BackgroundNormalSizeTB.TrackerSize = new System.Drawing.Size(16, 16);
-            this.BackgroundNormalSizeTB.TrackLineColor = System.Drawing.Color.FromArgb(((int)(((byte)(90)))), ((int)(((byte)(93)))), ((int)(((byte)(90)))));
+            this.BackgroundNormalSizeTB.TrackLineColor = System.Drawing.Color.FromArgb(90, 93, 90);
             this.BackgroundNormalSizeTB.TrackLineHeight = 3;
             this.BackgroundNormalSizeTB.Value = 1;
             this.BackgroundNormalSizeTB.Scroll += new System.EventHandler(this.BackgroundNormalSizeTB_Scroll);
@@ -203,8 +203,8 @@ namespace PropertiesPanel {
             // 
             this.BackgroundNormalOpacityTB.BackColor = System.Drawing.Color.Transparent;
             this.BackgroundNormalOpacityTB.BorderColor = System.Drawing.SystemColors.ActiveBorder;
-            this.BackgroundNormalOpacityTB.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.BackgroundNormalOpacityTB.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(123)))), ((int)(((byte)(125)))), ((int)(((byte)(123)))));
+            this.BackgroundNormalOpacityTB.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+            this.BackgroundNormalOpacityTB.ForeColor = System.Drawing.Color.FromArgb(123, 125, 123);
             this.BackgroundNormalOpacityTB.IndentHeight = 6;
             this.BackgroundNormalOpacityTB.Location = new System.Drawing.Point(6, 19);
             this.BackgroundNormalOpacityTB.Maximum = 255;
@@ -213,12 +213,12 @@ namespace PropertiesPanel {
             this.BackgroundNormalOpacityTB.Size = new System.Drawing.Size(498, 33);
             this.BackgroundNormalOpacityTB.TabIndex = 0;
             this.BackgroundNormalOpacityTB.TextTickStyle = System.Windows.Forms.TickStyle.None;
-            this.BackgroundNormalOpacityTB.TickColor = System.Drawing.Color.FromArgb(((int)(((byte)(148)))), ((int)(((byte)(146)))), ((int)(((byte)(148)))));
+            this.BackgroundNormalOpacityTB.TickColor = System.Drawing.Color.FromArgb(148, 146, 148);
             this.BackgroundNormalOpacityTB.TickFrequency = 5;
             this.BackgroundNormalOpacityTB.TickHeight = 4;
-            this.BackgroundNormalOpacityTB.TrackerColor = System.Drawing.Color.FromArgb(((int)(((byte)(24)))), ((int)(((byte)(130)))), ((int)(((byte)(198)))));
+            this.BackgroundNormalOpacityTB.TrackerColor = System.Drawing.Color.FromArgb(24, 130, 198);
             this.BackgroundNormalOpacityTB.TrackerSize = new System.Drawing.Size(16, 16);
-            this.BackgroundNormalOpacityTB.TrackLineColor = System.Drawing.Color.FromArgb(((int)(((byte)(90)))), ((int)(((byte)(93)))), ((int)(((byte)(90)))));
+            this.BackgroundNormalOpacityTB.TrackLineColor = System.Drawing.Color.FromArgb(90, 93, 90);
             this.BackgroundNormalOpacityTB.TrackLineHeight = 3;
             this.BackgroundNormalOpacityTB.Value = 1;
             this.BackgroundNormalOpacityTB.Scroll += new System.EventHandler(this.BackgroundNormalOpacityTB_Scroll);
@@ -375,8 +375,8 @@ namespace PropertiesPanel {
             // 
             this.CentreButtonNormalSizeTB.BackColor = System.Drawing.Color.Transparent;
             this.CentreButtonNormalSizeTB.BorderColor = System.Drawing.SystemColors.ActiveBorder;
-            this.CentreButtonNormalSizeTB.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.CentreButtonNormalSizeTB.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(123)))), ((int)(((byte)(125)))), ((int)(((byte)(123)))));
+            this.CentreButtonNormalSizeTB.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+            this.CentreButtonNormalSizeTB.ForeColor = System.Drawing.Color.FromArgb(123, 125, 123);
             this.CentreButtonNormalSizeTB.IndentHeight = 6;
             this.CentreButtonNormalSizeTB.Location = new System.Drawing.Point(6, 19);
             this.CentreButtonNormalSizeTB.Maximum = 2000;
@@ -385,12 +385,12 @@ namespace PropertiesPanel {
             this.CentreButtonNormalSizeTB.Size = new System.Drawing.Size(498, 33);
             this.CentreButtonNormalSizeTB.TabIndex = 0;
             this.CentreButtonNormalSizeTB.TextTickStyle = System.Windows.Forms.TickStyle.None;
-            this.CentreButtonNormalSizeTB.TickColor = System.Drawing.Color.FromArgb(((int)(((byte)(148)))), ((int)(((byte)(146)))), ((int)(((byte)(148)))));
+            this.CentreButtonNormalSizeTB.TickColor = System.Drawing.Color.FromArgb(148, 146, 148);
             this.CentreButtonNormalSizeTB.TickFrequency = 50;
             this.CentreButtonNormalSizeTB.TickHeight = 4;
-            this.CentreButtonNormalSizeTB.TrackerColor = System.Drawing.Color.FromArgb(((int)(((byte)(24)))), ((int)(((byte)(130)))), ((int)(((byte)(198)))));
+            this.CentreButtonNormalSizeTB.TrackerColor = System.Drawing.Color.FromArgb(24, 130, 198);
             this.CentreButtonNormalSizeTB.TrackerSize = new System.Drawing.Size(16, 16);
-            this.CentreButtonNormalSizeTB.TrackLineColor = System.Drawing.Color.FromArgb(((int)(((byte)(90)))), ((int)(((byte)(93)))), ((int)(((byte)(90)))));
+            this.CentreButtonNormalSizeTB.TrackLineColor = System.Drawing.Color.FromArgb(90, 93, 90);
             this.CentreButtonNormalSizeTB.TrackLineHeight = 3;
             this.CentreButtonNormalSizeTB.Value = 1;
             this.CentreButtonNormalSizeTB.Scroll += new System.EventHandler(this.CentreButtonNormalSizeTB_Scroll);
@@ -434,8 +434,8 @@ namespace PropertiesPanel {
             // 
             this.CentreButtonNormalOpacityTB.BackColor = System.Drawing.Color.Transparent;
             this.CentreButtonNormalOpacityTB.BorderColor = System.Drawing.SystemColors.ActiveBorder;
-            this.CentreButtonNormalOpacityTB.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.CentreButtonNormalOpacityTB.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(123)))), ((int)(((byte)(125)))), ((int)(((byte)(123)))));
+            this.CentreButtonNormalOpacityTB.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+            this.CentreButtonNormalOpacityTB.ForeColor = System.Drawing.Color.FromArgb(123, 125, 123);
             this.CentreButtonNormalOpacityTB.IndentHeight = 6;
             this.CentreButtonNormalOpacityTB.Location = new System.Drawing.Point(6, 19);
             this.CentreButtonNormalOpacityTB.Maximum = 255;
@@ -444,12 +444,12 @@ namespace PropertiesPanel {
             this.CentreButtonNormalOpacityTB.Size = new System.Drawing.Size(498, 33);
             this.CentreButtonNormalOpacityTB.TabIndex = 0;
             this.CentreButtonNormalOpacityTB.TextTickStyle = System.Windows.Forms.TickStyle.None;
-            this.CentreButtonNormalOpacityTB.TickColor = System.Drawing.Color.FromArgb(((int)(((byte)(148)))), ((int)(((byte)(146)))), ((int)(((byte)(148)))));
+            this.CentreButtonNormalOpacityTB.TickColor = System.Drawing.Color.FromArgb(148, 146, 148);
             this.CentreButtonNormalOpacityTB.TickFrequency = 5;
             this.CentreButtonNormalOpacityTB.TickHeight = 4;
-            this.CentreButtonNormalOpacityTB.TrackerColor = System.Drawing.Color.FromArgb(((int)(((byte)(24)))), ((int)(((byte)(130)))), ((int)(((byte)(198)))));
+            this.CentreButtonNormalOpacityTB.TrackerColor = System.Drawing.Color.FromArgb(24, 130, 198);
             this.CentreButtonNormalOpacityTB.TrackerSize = new System.Drawing.Size(16, 16);
-            this.CentreButtonNormalOpacityTB.TrackLineColor = System.Drawing.Color.FromArgb(((int)(((byte)(90)))), ((int)(((byte)(93)))), ((int)(((byte)(90)))));
+            this.CentreButtonNormalOpacityTB.TrackLineColor = System.Drawing.Color.FromArgb(90, 93, 90);
             this.CentreButtonNormalOpacityTB.TrackLineHeight = 3;
             this.CentreButtonNormalOpacityTB.Value = 0;
             this.CentreButtonNormalOpacityTB.Scroll += new System.EventHandler(this.CentreButtonNormalOpacityTB_Scroll);
@@ -556,8 +556,8 @@ namespace PropertiesPanel {
             // 
             this.ToggleButtonNormalSizeTB.BackColor = System.Drawing.Color.Transparent;
             this.ToggleButtonNormalSizeTB.BorderColor = System.Drawing.SystemColors.ActiveBorder;
-            this.ToggleButtonNormalSizeTB.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.ToggleButtonNormalSizeTB.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(123)))), ((int)(((byte)(125)))), ((int)(((byte)(123)))));
+            this.ToggleButtonNormalSizeTB.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+            this.ToggleButtonNormalSizeTB.ForeColor = System.Drawing.Color.FromArgb(123, 125, 123);
             this.ToggleButtonNormalSizeTB.IndentHeight = 6;
             this.ToggleButtonNormalSizeTB.Location = new System.Drawing.Point(6, 19);
             this.ToggleButtonNormalSizeTB.Maximum = 2000;
@@ -566,12 +566,12 @@ namespace PropertiesPanel {
             this.ToggleButtonNormalSizeTB.Size = new System.Drawing.Size(498, 33);
             this.ToggleButtonNormalSizeTB.TabIndex = 0;
             this.ToggleButtonNormalSizeTB.TextTickStyle = System.Windows.Forms.TickStyle.None;
-            this.ToggleButtonNormalSizeTB.TickColor = System.Drawing.Color.FromArgb(((int)(((byte)(148)))), ((int)(((byte)(146)))), ((int)(((byte)(148)))));
+            this.ToggleButtonNormalSizeTB.TickColor = System.Drawing.Color.FromArgb(148, 146, 148);
             this.ToggleButtonNormalSizeTB.TickFrequency = 50;
             this.ToggleButtonNormalSizeTB.TickHeight = 4;
-            this.ToggleButtonNormalSizeTB.TrackerColor = System.Drawing.Color.FromArgb(((int)(((byte)(24)))), ((int)(((byte)(130)))), ((int)(((byte)(198)))));
+            this.ToggleButtonNormalSizeTB.TrackerColor = System.Drawing.Color.FromArgb(24, 130, 198);
             this.ToggleButtonNormalSizeTB.TrackerSize = new System.Drawing.Size(16, 16);
-            this.ToggleButtonNormalSizeTB.TrackLineColor = System.Drawing.Color.FromArgb(((int)(((byte)(90)))), ((int)(((byte)(93)))), ((int)(((byte)(90)))));
+            this.ToggleButtonNormalSizeTB.TrackLineColor = System.Drawing.Color.FromArgb(90, 93, 90);
             this.ToggleButtonNormalSizeTB.TrackLineHeight = 3;
             this.ToggleButtonNormalSizeTB.Value = 1;
             this.ToggleButtonNormalSizeTB.Scroll += new System.EventHandler(this.ToggleButtonNormalSizeTB_Scroll);
@@ -615,8 +615,8 @@ namespace PropertiesPanel {
             // 
             this.ToggleButtonNormalOpacityTB.BackColor = System.Drawing.Color.Transparent;
             this.ToggleButtonNormalOpacityTB.BorderColor = System.Drawing.SystemColors.ActiveBorder;
-            this.ToggleButtonNormalOpacityTB.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.ToggleButtonNormalOpacityTB.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(123)))), ((int)(((byte)(125)))), ((int)(((byte)(123)))));
+            this.ToggleButtonNormalOpacityTB.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+            this.ToggleButtonNormalOpacityTB.ForeColor = System.Drawing.Color.FromArgb(123, 125, 123);
             this.ToggleButtonNormalOpacityTB.IndentHeight = 6;
             this.ToggleButtonNormalOpacityTB.Location = new System.Drawing.Point(6, 19);
             this.ToggleButtonNormalOpacityTB.Maximum = 255;
@@ -625,12 +625,12 @@ namespace PropertiesPanel {
             this.ToggleButtonNormalOpacityTB.Size = new System.Drawing.Size(498, 33);
             this.ToggleButtonNormalOpacityTB.TabIndex = 0;
             this.ToggleButtonNormalOpacityTB.TextTickStyle = System.Windows.Forms.TickStyle.None;
-            this.ToggleButtonNormalOpacityTB.TickColor = System.Drawing.Color.FromArgb(((int)(((byte)(148)))), ((int)(((byte)(146)))), ((int)(((byte)(148)))));
+            this.ToggleButtonNormalOpacityTB.TickColor = System.Drawing.Color.FromArgb(148, 146, 148);
             this.ToggleButtonNormalOpacityTB.TickFrequency = 5;
             this.ToggleButtonNormalOpacityTB.TickHeight = 4;
-            this.ToggleButtonNormalOpacityTB.TrackerColor = System.Drawing.Color.FromArgb(((int)(((byte)(24)))), ((int)(((byte)(130)))), ((int)(((byte)(198)))));
+            this.ToggleButtonNormalOpacityTB.TrackerColor = System.Drawing.Color.FromArgb(24, 130, 198);
             this.ToggleButtonNormalOpacityTB.TrackerSize = new System.Drawing.Size(16, 16);
-            this.ToggleButtonNormalOpacityTB.TrackLineColor = System.Drawing.Color.FromArgb(((int)(((byte)(90)))), ((int)(((byte)(93)))), ((int)(((byte)(90)))));
+            this.ToggleButtonNormalOpacityTB.TrackLineColor = System.Drawing.Color.FromArgb(90, 93, 90);
             this.ToggleButtonNormalOpacityTB.TrackLineHeight = 3;
             this.ToggleButtonNormalOpacityTB.Value = 0;
             this.ToggleButtonNormalOpacityTB.Scroll += new System.EventHandler(this.ToggleButtonNormalOpacityTB_Scroll);
@@ -779,8 +779,8 @@ namespace PropertiesPanel {
             // 
             this.DockItemsNormalOpacityTB.BackColor = System.Drawing.Color.Transparent;
             this.DockItemsNormalOpacityTB.BorderColor = System.Drawing.SystemColors.ActiveBorder;
-            this.DockItemsNormalOpacityTB.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.DockItemsNormalOpacityTB.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(123)))), ((int)(((byte)(125)))), ((int)(((byte)(123)))));
+            this.DockItemsNormalOpacityTB.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+            this.DockItemsNormalOpacityTB.ForeColor = System.Drawing.Color.FromArgb(123, 125, 123);
             this.DockItemsNormalOpacityTB.IndentHeight = 6;
             this.DockItemsNormalOpacityTB.Location = new System.Drawing.Point(6, 19);
             this.DockItemsNormalOpacityTB.Maximum = 255;
@@ -789,12 +789,12 @@ namespace PropertiesPanel {
             this.DockItemsNormalOpacityTB.Size = new System.Drawing.Size(498, 33);
             this.DockItemsNormalOpacityTB.TabIndex = 0;
             this.DockItemsNormalOpacityTB.TextTickStyle = System.Windows.Forms.TickStyle.None;
-            this.DockItemsNormalOpacityTB.TickColor = System.Drawing.Color.FromArgb(((int)(((byte)(148)))), ((int)(((byte)(146)))), ((int)(((byte)(148)))));
+            this.DockItemsNormalOpacityTB.TickColor = System.Drawing.Color.FromArgb(148, 146, 148);
             this.DockItemsNormalOpacityTB.TickFrequency = 5;
             this.DockItemsNormalOpacityTB.TickHeight = 4;
-            this.DockItemsNormalOpacityTB.TrackerColor = System.Drawing.Color.FromArgb(((int)(((byte)(24)))), ((int)(((byte)(130)))), ((int)(((byte)(198)))));
+            this.DockItemsNormalOpacityTB.TrackerColor = System.Drawing.Color.FromArgb(24, 130, 198);
             this.DockItemsNormalOpacityTB.TrackerSize = new System.Drawing.Size(16, 16);
-            this.DockItemsNormalOpacityTB.TrackLineColor = System.Drawing.Color.FromArgb(((int)(((byte)(90)))), ((int)(((byte)(93)))), ((int)(((byte)(90)))));
+            this.DockItemsNormalOpacityTB.TrackLineColor = System.Drawing.Color.FromArgb(90, 93, 90);
             this.DockItemsNormalOpacityTB.TrackLineHeight = 3;
             this.DockItemsNormalOpacityTB.Value = 0;
             this.DockItemsNormalOpacityTB.Scroll += new System.EventHandler(this.DockItemsNormalOpacityTB_Scroll);
@@ -838,8 +838,8 @@ namespace PropertiesPanel {
             // 
             this.DockItemsNormalSizeTB.BackColor = System.Drawing.Color.Transparent;
             this.DockItemsNormalSizeTB.BorderColor = System.Drawing.SystemColors.ActiveBorder;
-            this.DockItemsNormalSizeTB.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.DockItemsNormalSizeTB.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(123)))), ((int)(((byte)(125)))), ((int)(((byte)(123)))));
+            this.DockItemsNormalSizeTB.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+            this.DockItemsNormalSizeTB.ForeColor = System.Drawing.Color.FromArgb(123, 125, 123);
             this.DockItemsNormalSizeTB.IndentHeight = 6;
             this.DockItemsNormalSizeTB.Location = new System.Drawing.Point(6, 19);
             this.DockItemsNormalSizeTB.Maximum = 2000;
@@ -848,12 +848,12 @@ namespace PropertiesPanel {
             this.DockItemsNormalSizeTB.Size = new System.Drawing.Size(498, 33);
             this.DockItemsNormalSizeTB.TabIndex = 0;
             this.DockItemsNormalSizeTB.TextTickStyle = System.Windows.Forms.TickStyle.None;
-            this.DockItemsNormalSizeTB.TickColor = System.Drawing.Color.FromArgb(((int)(((byte)(148)))), ((int)(((byte)(146)))), ((int)(((byte)(148)))));
+            this.DockItemsNormalSizeTB.TickColor = System.Drawing.Color.FromArgb(148, 146, 148);
             this.DockItemsNormalSizeTB.TickFrequency = 50;
             this.DockItemsNormalSizeTB.TickHeight = 4;
-            this.DockItemsNormalSizeTB.TrackerColor = System.Drawing.Color.FromArgb(((int)(((byte)(24)))), ((int)(((byte)(130)))), ((int)(((byte)(198)))));
+            this.DockItemsNormalSizeTB.TrackerColor = System.Drawing.Color.FromArgb(24, 130, 198);
             this.DockItemsNormalSizeTB.TrackerSize = new System.Drawing.Size(16, 16);
-            this.DockItemsNormalSizeTB.TrackLineColor = System.Drawing.Color.FromArgb(((int)(((byte)(90)))), ((int)(((byte)(93)))), ((int)(((byte)(90)))));
+            this.DockItemsNormalSizeTB.TrackLineColor = System.Drawing.Color.FromArgb(90, 93, 90);
             this.DockItemsNormalSizeTB.TrackLineHeight = 3;
             this.DockItemsNormalSizeTB.Value = 1;
             this.DockItemsNormalSizeTB.Scroll += new System.EventHandler(this.DockItemsNormalSizeTB_Scroll);
@@ -972,8 +972,8 @@ namespace PropertiesPanel {
             // 
             this.LabelNormalOpacityTB.BackColor = System.Drawing.Color.Transparent;
             this.LabelNormalOpacityTB.BorderColor = System.Drawing.SystemColors.ActiveBorder;
-            this.LabelNormalOpacityTB.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.LabelNormalOpacityTB.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(123)))), ((int)(((byte)(125)))), ((int)(((byte)(123)))));
+            this.LabelNormalOpacityTB.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+            this.LabelNormalOpacityTB.ForeColor = System.Drawing.Color.FromArgb(123, 125, 123);
             this.LabelNormalOpacityTB.IndentHeight = 6;
             this.LabelNormalOpacityTB.Location = new System.Drawing.Point(6, 28);
             this.LabelNormalOpacityTB.Maximum = 255;
@@ -982,12 +982,12 @@ namespace PropertiesPanel {
             this.LabelNormalOpacityTB.Size = new System.Drawing.Size(304, 33);
             this.LabelNormalOpacityTB.TabIndex = 3;
             this.LabelNormalOpacityTB.TextTickStyle = System.Windows.Forms.TickStyle.None;
-            this.LabelNormalOpacityTB.TickColor = System.Drawing.Color.FromArgb(((int)(((byte)(148)))), ((int)(((byte)(146)))), ((int)(((byte)(148)))));
+            this.LabelNormalOpacityTB.TickColor = System.Drawing.Color.FromArgb(148, 146, 148);
             this.LabelNormalOpacityTB.TickFrequency = 5;
             this.LabelNormalOpacityTB.TickHeight = 4;
-            this.LabelNormalOpacityTB.TrackerColor = System.Drawing.Color.FromArgb(((int)(((byte)(24)))), ((int)(((byte)(130)))), ((int)(((byte)(198)))));
+            this.LabelNormalOpacityTB.TrackerColor = System.Drawing.Color.FromArgb(24, 130, 198);
             this.LabelNormalOpacityTB.TrackerSize = new System.Drawing.Size(16, 16);
-            this.LabelNormalOpacityTB.TrackLineColor = System.Drawing.Color.FromArgb(((int)(((byte)(90)))), ((int)(((byte)(93)))), ((int)(((byte)(90)))));
+            this.LabelNormalOpacityTB.TrackLineColor = System.Drawing.Color.FromArgb(90, 93, 90);
             this.LabelNormalOpacityTB.TrackLineHeight = 3;
             this.LabelNormalOpacityTB.Value = 0;
             this.LabelNormalOpacityTB.Scroll += new System.EventHandler(this.LabelNormalOpacityTB_Scroll);
@@ -1085,7 +1085,7 @@ namespace PropertiesPanel {
             // 
             this.LabelShadowDarknessTB.BackColor = System.Drawing.Color.Transparent;
             this.LabelShadowDarknessTB.BorderColor = System.Drawing.SystemColors.ActiveBorder;
-            this.LabelShadowDarknessTB.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.LabelShadowDarknessTB.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
         }
     }
 }

@@ -88,7 +88,7 @@ namespace PropertiesPanel
             // 
             this.ClickSensitivityTB.BackColor = System.Drawing.Color.Transparent;
             this.ClickSensitivityTB.BorderColor = System.Drawing.SystemColors.ActiveBorder;
-            this.ClickSensitivityTB.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ClickSensitivityTB.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.ClickSensitivityTB.ForeColor = System.Drawing.Color.FromArgb(123, 125, 123);
             this.ClickSensitivityTB.IndentHeight = 6;
             this.ClickSensitivityTB.Location = new System.Drawing.Point(6, 15);
@@ -481,7 +481,7 @@ namespace PropertiesPanel
             this.LanguageGrid.Name = "LanguageGrid";
             this.LanguageGrid.ReadOnly = true;
             this.LanguageGrid.RowTemplate.DefaultCellStyle.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
-            this.LanguageGrid.RowTemplate.DefaultCellStyle.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.LanguageGrid.RowTemplate.DefaultCellStyle.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.LanguageGrid.RowTemplate.DefaultCellStyle.ForeColor = System.Drawing.Color.Black;
             this.LanguageGrid.RowTemplate.DefaultCellStyle.NullValue = null;
             this.LanguageGrid.RowTemplate.DefaultCellStyle.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
