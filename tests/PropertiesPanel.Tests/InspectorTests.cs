@@ -55,7 +55,7 @@ namespace PropertiesPanel.Tests
                 Click(window.btnExpandTree);
                 Assert.True(window.PropertiesTreeview.Nodes[0].IsExpanded);
                 Click(window.btnCollapseTree2);
-                Assert.False(window.DockItemsTreeview.Nodes.Cast<TreeNode>().Any(node => node.IsExpanded));
+                Assert.DoesNotContain(window.DockItemsTreeview.Nodes.Cast<TreeNode>(), node => node.IsExpanded);
                 Assert.True(window.PropertiesTreeview.Nodes[0].IsExpanded);
             }
         }
